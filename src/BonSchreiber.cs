@@ -27,8 +27,7 @@ namespace DsFinVKTextWandler
         }
 
         /// <summary>
-        /// Section order within a receipt follows this list; DvSubitems is not included, so
-        /// subitems.csv is never written.
+        /// Section order within a receipt follows this list.
         /// </summary>
         private readonly List<IDateiverarbeiterBon> _Verarbeiter = new List<IDateiverarbeiterBon>()
                                                                           {
@@ -37,6 +36,7 @@ namespace DsFinVKTextWandler
                                                                               new DvLines(),
                                                                               new DvItemAmouts(),
                                                                               new DvLinesVat(),
+                                                                              new DvSubitems(),
                                                                               new DvTrasactionsTse(),
                                                                           };
     }

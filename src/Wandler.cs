@@ -49,9 +49,7 @@ namespace DsFinVKTextWandler
         {
             string[] felder = zeile.Split(';');
             string kasse = felder[0].EntferneDoubleQuotes();
-            // The closing id keeps any quotes here, but processors compare it with quote-stripped
-            // values, so a quoted id matches nothing.
-            string abschluss = felder[2];
+            string abschluss = felder[2].EntferneDoubleQuotes();
 
             // One file per register and closing, e.g. "Abschluss.K1.7.txt"; a repeated pair
             // appends to the same file.
