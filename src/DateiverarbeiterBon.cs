@@ -58,7 +58,7 @@ namespace DsFinVKTextWandler
 
             // Splitting on ';' ignores quoting, so a quoted value containing a semicolon shifts
             // all later columns.
-            StreamReader reader = new StreamReader(dateiname);
+            using StreamReader reader = new StreamReader(dateiname);
             var zeilen = new List<string>();
             string zeile;
             while ((zeile = reader.ReadLine()) != null)

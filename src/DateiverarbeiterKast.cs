@@ -46,7 +46,7 @@ namespace DsFinVKTextWandler
             FileInfo datei = new FileInfo(dateiname);
             if (datei.Exists == false) return new List<string>();
 
-            StreamReader reader = new StreamReader(dateiname);
+            using StreamReader reader = new StreamReader(dateiname);
             var zeilen = new List<string>();
             string zeile;
             while ((zeile = reader.ReadLine()) != null)

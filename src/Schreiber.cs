@@ -45,14 +45,14 @@ namespace DsFinVKTextWandler
             string[] feldinhalt = zeile.Split(';');
                 
             // Opens in append mode, so each row lands after earlier sections of the same report.
-            var datei = new StreamWriter(_Dateiname, true);
+            using var datei = new StreamWriter(_Dateiname, true);
             _SchreibeDaten(feldinhalt, datei);
             datei.Close();
         }
 
         public void Schreibe(List<string> zeilen)
         {
-            var datei = new StreamWriter(_Dateiname, true);
+            using var datei = new StreamWriter(_Dateiname, true);
             foreach (var zeile in zeilen)
             {
                 string[] feldinhalt = zeile.Split(';');

@@ -45,7 +45,7 @@ namespace DsFinVKTextWandler
 
         void _WandleBons(string kassenId, string abschlussId, string pfad, string dateiname)
         {
-            StreamReader reader = new StreamReader(dateiname);
+            using StreamReader reader = new StreamReader(dateiname);
             string zeile;
             while ((zeile = reader.ReadLine()) != null)
             {

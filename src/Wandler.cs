@@ -36,7 +36,7 @@ namespace DsFinVKTextWandler
 
             string dateiname = "cashpointclosing.csv";
             string csvdatei = Path.Combine(pfad, dateiname);
-            StreamReader reader = new StreamReader(csvdatei);
+            using StreamReader reader = new StreamReader(csvdatei);
             string zeile;
             while ((zeile = reader.ReadLine()) != null)
             {

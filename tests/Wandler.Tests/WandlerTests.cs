@@ -83,6 +83,30 @@ namespace DsFinVKTextWandler.Tests
             Directory.Delete(pfad, true);
         }
 
+        [Theory]
+        [InlineData("cashpointclosing.csv", "K1;x")]
+        [InlineData("vat.csv", "K1;x")]
+        [InlineData("transactions.csv", "K1;x;7")]
+        [InlineData("lines.csv", "K1;x;7")]
+        public void Wandle_MitZuKurzerZeile_WirftUndSchliesstAlleDateien(string csvDatei, string zeile)
+        {
+            var dateien = new Dictionary<string, string>
+            {
+                ["cashpointclosing.csv"] = "K1;x;7",
+                ["transactions.csv"] = "K1;x;7;B1"
+            };
+            dateien[csvDatei] = zeile;
+            string pfad = _LegeExportAn(dateien);
+
+            Assert.Throws<System.IndexOutOfRangeException>(() => new Wandler().Wandle(pfad));
+
+            foreach (string datei in Directory.GetFiles(pfad, "*", SearchOption.AllDirectories))
+            {
+                new FileStream(datei, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+            }
+            Directory.Delete(pfad, true);
+        }
+
         /// <summary>
         /// Writes the given CSV files into a new temp folder and returns its path.
         /// </summary>
